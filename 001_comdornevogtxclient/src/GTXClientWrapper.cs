@@ -1,0 +1,9 @@
+namespace com.dornevo.gtxclient {
+public class GTXClientWrapper {
+
+  public GTXClientWrapper() {
+  }
+
+}
+
+}
