@@ -150,6 +150,9 @@ struct GTXFileInfo {
   GTXFaultInfo faultInfo;
 };
 
+// Counts and priorities of a fault system, for GTXFileInfo (objects.cpp).
+GTXFaultInfo gtxFaultInfo(const GTXFaultSystem &system);
+
 // ---- what the server stand-in holds ----
 
 typedef std::vector<GTXVendorData> GTXVendorList;
