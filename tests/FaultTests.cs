@@ -1,0 +1,60 @@
+using com.dornevo.gtxclient;
+using Xunit;
+
+public class FaultTests {
+  static GTXFaultSegment Segment(double x, int priority) {
+    GTXFaultSegment segment = new GTXFaultSegment();
+    segment.SetX1(x);
+    segment.SetY2(x + 1);
+    segment.SetZ3(x + 2);
+    segment.SetV1(x * 10);
+    segment.SetPriority(priority);
+    return segment;
+  }
+
+  static GTXFault Fault(string name, params int[] priorities) {
+    GTXFault fault = new GTXFault();
+    fault.SetName(name);
+    for (int i = 0; i < priorities.Length; i++) fault.AddFaultSegment(Segment(i, priorities[i]));
+    return fault;
+  }
+
+  [Fact]
+  public void FaultSystemIsBuiltAndCopiedWhole() {
+    GTXFault fault = Fault("F1", 2, 5);
+    fault.SetPolygonalFlag(true);
+    GTXFaultSystem system = new GTXFaultSystem();
+    system.SetFaults2DFlag(true);
+    system.SetAuxiliaryVarTest(1.5);
+    system.AddFault(fault);
+    fault.SetName("changed");
+    GTXFaultSystem copy = new GTXFaultSystem(system);
+    system.AddFault(new GTXFault(fault));
+    system.GetFault(0).SetName("not kept");
+    Assert.Equal(2, system.GetFaultsNumber());
+    Assert.Equal(1, copy.GetFaultsNumber());
+    Assert.True(copy.GetFaults2DFlag());
+    Assert.Equal(1.5, copy.GetAuxiliaryVarTest());
+    GTXFault read = copy.GetFault(0);
+    Assert.Equal("F1", read.GetName());
+    Assert.True(read.GetPolygonalFlag());
+    Assert.Equal(2, system.GetFault(1).GetSegmentsNumber());
+    GTXFaultSegment segment = read.GetSegment(1);
+    Assert.Equal(new double[] { 1, 2, 3, 10 },
+                 new double[] { segment.GetX1(), segment.GetY2(), segment.GetZ3(), segment.GetV1() });
+    Assert.Equal(5, segment.GetPriority());
+  }
+
+  [Fact]
+  public void RanksOutOfRangeFail() {
+    GTXFaultSystem system = new GTXFaultSystem();
+    system.AddFault(Fault("A", 1));
+    Assert.Contains("1", Assert.Throws<GTXError>(() => system.GetFault(1)).Message);
+    Assert.Throws<GTXError>(() => system.GetFault(0).GetSegment(-1));
+    Assert.Throws<GTXError>(() => new GTXPolygon().GetXVertices(0));
+    Assert.Throws<GTXError>(() => new GTXPolygonSystem().GetPolygon(0));
+    Assert.Throws<GTXError>(() => new GTXWireframeSystem().GetWireframe(0));
+    Assert.Throws<GTXError>(() => new GTXWireframe().GetWireframeObject(0));
+    Assert.Throws<GTXError>(() => new GTXWireframeObject().GetTrianglePt2(0));
+  }
+}

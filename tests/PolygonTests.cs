@@ -1,0 +1,44 @@
+using com.dornevo.gtxclient;
+using Xunit;
+
+public class PolygonTests {
+  static GTXPolygonSystem Sample() {
+    GTXPolygonSystem system = new GTXPolygonSystem();
+    GTXPolygon polygon = new GTXPolygon();
+    polygon.SetName("P1");
+    polygon.SetGroupName("G");
+    polygon.AddVertex(0, 5);
+    polygon.AddVertex(10, -3);
+    polygon.AddVertex(4, 8);
+    polygon.SetZMin(-5);
+    polygon.SetZMax(2);
+    system.AddPolygon(polygon);
+    polygon.SetName("P2");
+    polygon.AddVertex(-7, 1);
+    polygon.SetZMin(0);
+    polygon.SetZMax(20);
+    system.AddPolygon(polygon);
+    return system;
+  }
+
+  static double[] Extension(GTXPolygonSystem system) {
+    return new double[] { system.GetMinimumExtensionX(), system.GetMinimumExtensionY(), system.GetMinimumExtensionZ(),
+                          system.GetMaximumExtensionX(), system.GetMaximumExtensionY(), system.GetMaximumExtensionZ() };
+  }
+
+  [Fact]
+  public void ExtensionIsComputedFromVerticesAndZ() {
+    GTXPolygonSystem system = Sample();
+    GTXPolygonSystem copy = new GTXPolygonSystem(system);
+    system.AddPolygon(new GTXPolygon());
+    system.GetPolygon(0).AddVertex(100, 100);
+    Assert.Equal(new double[] { -7, -3, -5, 10, 8, 20 }, Extension(copy));
+    Assert.Equal(new double[] { -7, -3, -5, 10, 8, 20 }, Extension(system));
+    Assert.Equal(2, copy.GetPolygonsNumber());
+    GTXPolygon first = copy.GetPolygon(0);
+    Assert.Equal(new object[] { "P1", "G", 3, 10.0, -3.0, 2.0 },
+                 new object[] { first.GetName(), first.GetGroupName(), first.GetVerticesNumber(),
+                                first.GetXVertices(1), first.GetYVertices(1), first.GetZMax() });
+  }
+
+}

@@ -1,0 +1,57 @@
+using com.dornevo.gtxclient;
+using Xunit;
+
+public class WireframeTests {
+  static GTXWireframeSystem Sample() {
+    GTXWireframeObject tetra = new GTXWireframeObject();
+    tetra.AddVertex(0, 0, 0);
+    tetra.AddVertex(1, 0, 0);
+    tetra.AddVertex(0, 1, 0);
+    tetra.AddVertex(0, 0, 1);
+    tetra.AddTriangle(0, 1, 2);
+    tetra.AddTriangle(1, 2, 3);
+    GTXWireframe wireframe = new GTXWireframe();
+    wireframe.SetName("Body");
+    wireframe.SetColorRGB(255, 128, 0);
+    wireframe.AddObject(tetra);
+    tetra.AddTriangle(0, 2, 3);
+    wireframe.AddObject(tetra);
+    GTXWireframeSystem system = new GTXWireframeSystem();
+    system.AddWireframe(wireframe);
+    return system;
+  }
+
+  static void AssertSample(GTXWireframeSystem system) {
+    Assert.Equal(1, system.GetWireframesNumber());
+    GTXWireframe wireframe = system.GetWireframe(0);
+    Assert.Equal(new object[] { "Body", 255, 128, 0, 2 },
+                 new object[] { wireframe.GetName(), wireframe.GetColorR(), wireframe.GetColorG(),
+                                wireframe.GetColorB(), wireframe.GetObjectsNumber() });
+    GTXWireframeObject first = wireframe.GetWireframeObject(0);
+    Assert.Equal(4, first.GetVerticesNumber());
+    Assert.Equal(2, first.GetTrianglesNumber());
+    Assert.Equal(3, wireframe.GetWireframeObject(1).GetTrianglesNumber());
+    Assert.Equal(new int[] { 1, 2, 3 }, new int[] { first.GetTrianglePt1(1), first.GetTrianglePt2(1), first.GetTrianglePt3(1) });
+    Assert.Equal(new double[] { 0, 0, 1 }, new double[] { first.GetVertexX(3), first.GetVertexY(3), first.GetVertexZ(3) });
+  }
+
+  [Fact]
+  public void WireframesAreBuiltAndCopiedWhole() {
+    GTXWireframeSystem system = Sample();
+    GTXWireframeSystem copy = new GTXWireframeSystem(system);
+    system.AddWireframe(new GTXWireframe());
+    system.GetWireframe(0).SetName("not kept");
+    Assert.Equal(2, system.GetWireframesNumber());
+    AssertSample(copy);
+  }
+
+  [Fact]
+  public void TriangleWithANonexistentVertexFails() {
+    GTXWireframeObject triangle = new GTXWireframeObject();
+    triangle.AddVertex(0, 0, 0);
+    triangle.AddVertex(1, 1, 1);
+    Assert.Contains("2", Assert.Throws<GTXError>(() => triangle.AddTriangle(0, 1, 2)).Message);
+    Assert.Throws<GTXError>(() => triangle.AddTriangle(-1, 0, 1));
+    Assert.Equal(0, triangle.GetTrianglesNumber());
+  }
+}
