@@ -220,6 +220,17 @@ struct GTXClient {
   GTXVariable &Variable() const;
 };
 
+// Shared by client.cpp and lines.cpp.
+GTXDataFile &gtxNewFile(GTXClient *c, const char *name, int type, int dimension);
+GTXVariable &gtxAddVariable(GTXDataFile &file, const std::string &name, int type, bool implicit);
+void gtxFitValues(GTXDataFile &file);
+void gtxAddCoordinates(GTXClient *c, GTXDataFile &file, bool implicit);
+void gtxAppendSamples(GTXClient *c, GTXDataFile &file, int n, const double *const *coords);
+GTXDoubleData *gtxReadNumbers(GTXClient *c, int first, int last, bool compress);
+void gtxWriteNumbers(GTXClient *c, int first, int last, bool compress, GTXDoubleData *data);
+GTXCharData *gtxReadTexts(GTXClient *c, int first, int last, bool compress);
+void gtxWriteTexts(GTXClient *c, int first, int last, bool compress, GTXCharData *data);
+
 // Finds a named item in a list of unique_ptr, or returns null.
 template <class T> T *gtxFind(const std::vector<std::unique_ptr<T>> &items, const std::string &name) {
   for (auto &item : items)
