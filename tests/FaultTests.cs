@@ -46,6 +46,30 @@ public class FaultTests {
   }
 
   [Fact]
+  public void WrittenFaultsAreReadBackByPriority() {
+    GTXClient client = TestServer.InDirectory();
+    client.NewPointsFile2D("Pts", 1, new double[] { 0 }, new double[] { 0 });
+    client.SetFile("Pts");
+    Assert.False(client.GetFileInfo().GetFaultedFlag());
+    GTXFaultSystem system = new GTXFaultSystem();
+    system.AddFault(Fault("A", 1, 4));
+    system.AddFault(Fault("B", 2));
+    client.WriteFaults(system);
+    GTXFileInfo info = client.GetFileInfo();
+    Assert.True(info.GetFaultedFlag());
+    GTXFaultInfo faults = info.GetFaultInfo();
+    Assert.Equal(new int[] { 2, 3, 1, 4, 1 },
+                 new int[] { faults.GetFaultsNumber(), faults.GetSegmentsNumber(), faults.GetMinimumPriority(),
+                             faults.GetMaximumPriority(), faults.GetAuthorizedPriority() });
+    Assert.Equal(2, client.ReadFaults(0).GetFaultsNumber());
+    GTXFaultSystem high = client.ReadFaults(3);
+    Assert.Equal(1, high.GetFaultsNumber());
+    Assert.Equal("A", high.GetFault(0).GetName());
+    Assert.Equal(1, high.GetFault(0).GetSegmentsNumber());
+    Assert.Equal(4, high.GetFault(0).GetSegment(0).GetPriority());
+  }
+
+  [Fact]
   public void RanksOutOfRangeFail() {
     GTXFaultSystem system = new GTXFaultSystem();
     system.AddFault(Fault("A", 1));

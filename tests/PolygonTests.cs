@@ -41,4 +41,33 @@ public class PolygonTests {
                                 first.GetXVertices(1), first.GetYVertices(1), first.GetZMax() });
   }
 
+  [Fact]
+  public void PolygonsFileIsReadBackWhole() {
+    GTXClient client = TestServer.InDirectory();
+    GTXPolygonSystem system = Sample();
+    system.SetPolygons2DFlag(true);
+    client.NewPolygonsFile("Poly", system);
+    client.SetFile("Poly");
+    GTXFileInfo info = client.GetFileInfo();
+    Assert.True(info.GetPolygonFlag());
+    Assert.Equal(GTXFileInfo.FileType.FILE_TYPE_INVALID, info.GetFileType());
+    GTXPolygonSystem read = client.ReadPolygons();
+    Assert.True(read.GetPolygons2DFlag());
+    Assert.Equal(Extension(system), Extension(read));
+    Assert.Equal("P2", read.GetPolygon(1).GetName());
+    Assert.Equal(-7, read.GetPolygon(1).GetXVertices(3));
+  }
+
+  [Fact]
+  public void PolygonsFileNameAndKindAreChecked() {
+    GTXClient client = TestServer.InDirectory();
+    client.NewPointsFile2D("Pts", 1, new double[] { 0 }, new double[] { 0 });
+    Assert.Throws<GTXError>(() => client.NewPolygonsFile("Pts", Sample()));
+    client.SetFile("Pts");
+    Assert.False(client.GetFileInfo().GetPolygonFlag());
+    Assert.Contains("Pts", Assert.Throws<GTXError>(() => client.ReadPolygons()).Message);
+    client.NewPolygonsFile("Poly", Sample());
+    client.SetFile("Poly");
+    Assert.Throws<GTXError>(() => client.ReadWireframes());
+  }
 }

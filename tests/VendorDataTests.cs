@@ -37,6 +37,28 @@ public class VendorDataTests {
   }
 
   [Fact]
+  public void VendorDataIsWrittenAndFoundAtEachLevel() {
+    GTXClient client = TestServer.InDirectory();
+    client.NewPointsFile2D("Pts", 2, new double[] { 0, 1 }, new double[] { 2, 3 });
+    client.SetFile("Pts");
+    client.SetVariable("X");
+    for (int level = 0; level < 4; level++) {
+      GTXVendorData data = Sample("Acme", level + 1, 10 * level);
+      client.VendorDataWrite(level, data);
+      data.AddAttributeInt("value", -1);
+    }
+    client.VendorDataWrite(2, Sample("Acme", 9, 90));
+    client.VendorDataWrite(3, Sample("Other", 1, 5));
+    for (int level = 0; level < 4; level++) {
+      Assert.True(client.VendorDataExists("Acme", level));
+      Assert.Equal(level == 2 ? 9 : level + 1, client.VendorDataGetVersion("Acme", level));
+      GTXVendorData read = client.VendorDataRead("Acme", level);
+      Assert.Equal(level == 2 ? 90 : 10 * level, read.GetAttributeInt("value"));
+      Assert.Equal(level == 3, client.VendorDataExists("Other", level));
+    }
+  }
+
+  [Fact]
   public void MissingAttributeOrAnotherKindFails() {
     GTXVendorData data = Sample("Acme", 1, 2);
     Assert.Contains("value", Assert.Throws<GTXError>(() => data.GetAttributeDouble("value")).Message);
@@ -45,4 +67,15 @@ public class VendorDataTests {
     Assert.Equal(2, data.GetAttributeInt("value"));
   }
 
+  [Fact]
+  public void VendorDataMissingAtALevelOrLevelWithoutCurrentObjectFails() {
+    GTXClient client = TestServer.InDirectory();
+    client.VendorDataWrite(0, Sample("Acme", 1, 2));
+    Assert.Contains("Acme", Assert.Throws<GTXError>(() => client.VendorDataRead("Acme", 1)).Message);
+    Assert.Throws<GTXError>(() => client.VendorDataGetVersion("Other", 0));
+    Assert.Throws<GTXError>(() => client.VendorDataWrite(2, Sample("Acme", 1, 2)));
+    Assert.Throws<GTXError>(() => client.VendorDataExists("Acme", 3));
+    Assert.Throws<GTXError>(() => client.VendorDataWrite(4, Sample("Acme", 1, 2)));
+    Assert.Equal(1, client.VendorDataGetVersion("Acme", 0));
+  }
 }

@@ -46,6 +46,15 @@ public class WireframeTests {
   }
 
   [Fact]
+  public void WireframesFileIsReadBackWhole() {
+    GTXClient client = TestServer.InDirectory();
+    client.NewWireframesFile("Wire", Sample());
+    client.SetFile("Wire");
+    Assert.Equal(GTXFileInfo.FileType.FILE_TYPE_INVALID, client.GetFileInfo().GetFileType());
+    AssertSample(client.ReadWireframes());
+  }
+
+  [Fact]
   public void TriangleWithANonexistentVertexFails() {
     GTXWireframeObject triangle = new GTXWireframeObject();
     triangle.AddVertex(0, 0, 0);
