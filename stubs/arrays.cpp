@@ -22,10 +22,10 @@ char *gtxCopy(const std::string &text) {
   return copy;
 }
 
-void gtxCheckRank(int rank, size_t count, const char *what) {
-  if (rank < 0 || (size_t)rank >= count)
-    throw GTXFailure(std::string("rank ") + std::to_string(rank) + " out of range for " + what +
-                     " (0.." + std::to_string((long)count - 1) + ")");
+void gtxCheckRank(int rank, size_t count, const char *what, int first) {
+  if (rank < first || (size_t)(rank - first) >= count)
+    throw GTXFailure(std::string("rank ") + std::to_string(rank) + " out of range for " + what + " (" +
+                     std::to_string(first) + ".." + std::to_string((long)count - 1 + first) + ")");
 }
 
 template <class A, class T> static A *gtxNewArray(int count, const T *values) {

@@ -27,7 +27,7 @@ struct GTXFailure : std::runtime_error {
 
 void gtxRaise(const std::string &message);
 char *gtxCopy(const std::string &text);
-void gtxCheckRank(int rank, size_t count, const char *what);
+void gtxCheckRank(int rank, size_t count, const char *what, int first = 0);
 
 // Runs f; a GTXFailure goes to the callback and the call returns zero or null.
 template <class F> auto gtxGuard(F f) -> decltype(f()) {

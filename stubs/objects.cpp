@@ -11,9 +11,10 @@ template <class T> static const T &gtxGiven(const T *object, const char *what) {
   return *object;
 }
 
-template <class T> static const T &gtxItem(const std::vector<T> &items, int rank, const char *what) {
-  gtxCheckRank(rank, items.size(), what);
-  return items[rank];
+// The item of that rank; ranks start at first.
+template <class T> static const T &gtxItem(const std::vector<T> &items, int rank, const char *what, int first = 0) {
+  gtxCheckRank(rank, items.size(), what, first);
+  return items[rank - first];
 }
 
 // Default constructor, copy constructor and destructor.
@@ -31,12 +32,12 @@ template <class T> static const T &gtxItem(const std::vector<T> &items, int rank
 #define GTX_GET_TEXT(T, Name, field) \
   GTX_EXPORT char *T##_Get##Name(T *o) { return gtxCopy(o->field); } \
   GTX_EXPORT void T##_Set##Name(T *o, const char *value) { o->field = gtxText(value); }
-// A new copy of the item of that rank in a list of the object.
-#define GTX_GET_ITEM(T, Name, R, list, what) \
-  GTX_EXPORT R *T##_##Name(T *o, int rank) { return gtxGuard([&] { return new R(gtxItem(o->list, rank, what)); }); }
-// The value of that rank in a list of the object.
-#define GTX_GET_RANK(T, Name, R, list, what) \
-  GTX_EXPORT R T##_##Name(T *o, int rank) { return gtxGuard([&] { return gtxItem(o->list, rank, what); }); }
+// A new copy of the item of that rank (from first) in a list of the object.
+#define GTX_GET_ITEM(T, Name, R, list, what, first) \
+  GTX_EXPORT R *T##_##Name(T *o, int rank) { return gtxGuard([&] { return new R(gtxItem(o->list, rank, what, first)); }); }
+// The value of that rank (from first) in a list of the object.
+#define GTX_GET_RANK(T, Name, R, list, what, first) \
+  GTX_EXPORT R T##_##Name(T *o, int rank) { return gtxGuard([&] { return gtxItem(o->list, rank, what, first); }); }
 // Appends a copy of the given object to a list of the object.
 #define GTX_ADD(T, Name, A, list) \
   GTX_EXPORT void T##_##Name(T *o, A *item) { gtxGuard([&] { o->list.push_back(gtxGiven(item, #A)); }); }
@@ -55,7 +56,7 @@ GTX_OBJECT_EXPORTS(GTXFault)
 GTX_GET_TEXT(GTXFault, Name, name)
 GTX_FIELD(GTXFault, PolygonalFlag, int, polygonal)
 GTX_GET(GTXFault, GetSegmentsNumber, int, (int)o->segments.size())
-GTX_GET_ITEM(GTXFault, GetSegment, GTXFaultSegment, segments, "fault segment")
+GTX_GET_ITEM(GTXFault, GetSegment, GTXFaultSegment, segments, "fault segment", 0)
 GTX_ADD(GTXFault, AddFaultSegment, GTXFaultSegment, segments)
 
 GTX_OBJECT_EXPORTS(GTXFaultSystem)
@@ -63,7 +64,7 @@ GTX_FIELD(GTXFaultSystem, Faults2DFlag, int, faults2D)
 GTX_FIELD(GTXFaultSystem, AuxiliaryVarUsedFlag, int, auxiliaryVarUsed)
 GTX_FIELD(GTXFaultSystem, AuxiliaryVarTest, double, auxiliaryVarTest)
 GTX_GET(GTXFaultSystem, GetFaultsNumber, int, (int)o->faults.size())
-GTX_GET_ITEM(GTXFaultSystem, GetFault, GTXFault, faults, "fault")
+GTX_GET_ITEM(GTXFaultSystem, GetFault, GTXFault, faults, "fault", 0)
 GTX_ADD(GTXFaultSystem, AddFault, GTXFault, faults)
 
 GTXFaultInfo gtxFaultInfo(const GTXFaultSystem &system) {
@@ -98,8 +99,8 @@ GTX_GET_TEXT(GTXPolygon, GroupName, groupName)
 GTX_FIELD(GTXPolygon, ZMin, double, zMin)
 GTX_FIELD(GTXPolygon, ZMax, double, zMax)
 GTX_GET(GTXPolygon, GetVerticesNumber, int, (int)o->x.size())
-GTX_GET_RANK(GTXPolygon, GetXVertices, double, x, "polygon vertex")
-GTX_GET_RANK(GTXPolygon, GetYVertices, double, y, "polygon vertex")
+GTX_GET_RANK(GTXPolygon, GetXVertices, double, x, "polygon vertex", 1)
+GTX_GET_RANK(GTXPolygon, GetYVertices, double, y, "polygon vertex", 1)
 GTX_EXPORT void GTXPolygon_AddVertex(GTXPolygon *polygon, double x, double y) {
   polygon->x.push_back(x);
   polygon->y.push_back(y);
@@ -108,7 +109,7 @@ GTX_EXPORT void GTXPolygon_AddVertex(GTXPolygon *polygon, double x, double y) {
 GTX_OBJECT_EXPORTS(GTXPolygonSystem)
 GTX_FIELD(GTXPolygonSystem, Polygons2DFlag, int, polygons2D)
 GTX_GET(GTXPolygonSystem, GetPolygonsNumber, int, (int)o->polygons.size())
-GTX_GET_ITEM(GTXPolygonSystem, GetPolygon, GTXPolygon, polygons, "polygon")
+GTX_GET_ITEM(GTXPolygonSystem, GetPolygon, GTXPolygon, polygons, "polygon", 1)
 GTX_ADD(GTXPolygonSystem, AddPolygon, GTXPolygon, polygons)
 
 // The least (or greatest) X (axis 0), Y (1) or Z (2) of the polygons: X and Y from their
@@ -141,22 +142,22 @@ GTX_GET(GTXPolygonSystem, GetMaximumExtensionZ, double, gtxExtension(o, 2, true)
 
 GTX_OBJECT_EXPORTS(GTXWireframeObject)
 GTX_GET(GTXWireframeObject, GetVerticesNumber, int, (int)o->x.size())
-GTX_GET_RANK(GTXWireframeObject, GetVertexX, double, x, "wireframe vertex")
-GTX_GET_RANK(GTXWireframeObject, GetVertexY, double, y, "wireframe vertex")
-GTX_GET_RANK(GTXWireframeObject, GetVertexZ, double, z, "wireframe vertex")
+GTX_GET_RANK(GTXWireframeObject, GetVertexX, double, x, "wireframe vertex", 1)
+GTX_GET_RANK(GTXWireframeObject, GetVertexY, double, y, "wireframe vertex", 1)
+GTX_GET_RANK(GTXWireframeObject, GetVertexZ, double, z, "wireframe vertex", 1)
 GTX_GET(GTXWireframeObject, GetTrianglesNumber, int, (int)o->pt1.size())
-GTX_GET_RANK(GTXWireframeObject, GetTrianglePt1, int, pt1, "wireframe triangle")
-GTX_GET_RANK(GTXWireframeObject, GetTrianglePt2, int, pt2, "wireframe triangle")
-GTX_GET_RANK(GTXWireframeObject, GetTrianglePt3, int, pt3, "wireframe triangle")
+GTX_GET_RANK(GTXWireframeObject, GetTrianglePt1, int, pt1, "wireframe triangle", 0)
+GTX_GET_RANK(GTXWireframeObject, GetTrianglePt2, int, pt2, "wireframe triangle", 0)
+GTX_GET_RANK(GTXWireframeObject, GetTrianglePt3, int, pt3, "wireframe triangle", 0)
 GTX_EXPORT void GTXWireframeObject_AddVertex(GTXWireframeObject *object, double x, double y, double z) {
   object->x.push_back(x);
   object->y.push_back(y);
   object->z.push_back(z);
 }
-// Each point is the rank of a vertex already added.
+// Each point is the rank (from 1) of a vertex already added.
 GTX_EXPORT void GTXWireframeObject_AddTriangle(GTXWireframeObject *object, int pt1, int pt2, int pt3) {
   gtxGuard([&] {
-    for (int point : {pt1, pt2, pt3}) gtxCheckRank(point, object->x.size(), "triangle vertex");
+    for (int point : {pt1, pt2, pt3}) gtxCheckRank(point, object->x.size(), "triangle vertex", 1);
     object->pt1.push_back(pt1);
     object->pt2.push_back(pt2);
     object->pt3.push_back(pt3);
@@ -174,12 +175,12 @@ GTX_EXPORT void GTXWireframe_SetColorRGB(GTXWireframe *wireframe, int r, int g, 
   wireframe->b = b;
 }
 GTX_GET(GTXWireframe, GetObjectsNumber, int, (int)o->objects.size())
-GTX_GET_ITEM(GTXWireframe, GetWireframeObject, GTXWireframeObject, objects, "wireframe object")
+GTX_GET_ITEM(GTXWireframe, GetWireframeObject, GTXWireframeObject, objects, "wireframe object", 0)
 GTX_ADD(GTXWireframe, AddObject, GTXWireframeObject, objects)
 
 GTX_OBJECT_EXPORTS(GTXWireframeSystem)
 GTX_GET(GTXWireframeSystem, GetWireframesNumber, int, (int)o->wireframes.size())
-GTX_GET_ITEM(GTXWireframeSystem, GetWireframe, GTXWireframe, wireframes, "wireframe")
+GTX_GET_ITEM(GTXWireframeSystem, GetWireframe, GTXWireframe, wireframes, "wireframe", 0)
 GTX_ADD(GTXWireframeSystem, AddWireframe, GTXWireframe, wireframes)
 
 // ---- vendor data ----

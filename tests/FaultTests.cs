@@ -75,8 +75,8 @@ public class FaultTests {
     system.AddFault(Fault("A", 1));
     Assert.Contains("1", Assert.Throws<GTXError>(() => system.GetFault(1)).Message);
     Assert.Throws<GTXError>(() => system.GetFault(0).GetSegment(-1));
-    Assert.Throws<GTXError>(() => new GTXPolygon().GetXVertices(0));
-    Assert.Throws<GTXError>(() => new GTXPolygonSystem().GetPolygon(0));
+    Assert.Throws<GTXError>(() => new GTXPolygon().GetXVertices(1));
+    Assert.Throws<GTXError>(() => new GTXPolygonSystem().GetPolygon(1));
     Assert.Throws<GTXError>(() => new GTXWireframeSystem().GetWireframe(0));
     Assert.Throws<GTXError>(() => new GTXWireframe().GetWireframeObject(0));
     Assert.Throws<GTXError>(() => new GTXWireframeObject().GetTrianglePt2(0));

@@ -31,14 +31,14 @@ public class PolygonTests {
     GTXPolygonSystem system = Sample();
     GTXPolygonSystem copy = new GTXPolygonSystem(system);
     system.AddPolygon(new GTXPolygon());
-    system.GetPolygon(0).AddVertex(100, 100);
+    system.GetPolygon(1).AddVertex(100, 100);
     Assert.Equal(new double[] { -7, -3, -5, 10, 8, 20 }, Extension(copy));
     Assert.Equal(new double[] { -7, -3, -5, 10, 8, 20 }, Extension(system));
     Assert.Equal(2, copy.GetPolygonsNumber());
-    GTXPolygon first = copy.GetPolygon(0);
+    GTXPolygon first = copy.GetPolygon(1);
     Assert.Equal(new object[] { "P1", "G", 3, 10.0, -3.0, 2.0 },
                  new object[] { first.GetName(), first.GetGroupName(), first.GetVerticesNumber(),
-                                first.GetXVertices(1), first.GetYVertices(1), first.GetZMax() });
+                                first.GetXVertices(2), first.GetYVertices(2), first.GetZMax() });
   }
 
   [Fact]
@@ -54,8 +54,8 @@ public class PolygonTests {
     GTXPolygonSystem read = client.ReadPolygons();
     Assert.True(read.GetPolygons2DFlag());
     Assert.Equal(Extension(system), Extension(read));
-    Assert.Equal("P2", read.GetPolygon(1).GetName());
-    Assert.Equal(-7, read.GetPolygon(1).GetXVertices(3));
+    Assert.Equal("P2", read.GetPolygon(2).GetName());
+    Assert.Equal(-7, read.GetPolygon(2).GetXVertices(4));
   }
 
   [Fact]

@@ -8,13 +8,13 @@ public class WireframeTests {
     tetra.AddVertex(1, 0, 0);
     tetra.AddVertex(0, 1, 0);
     tetra.AddVertex(0, 0, 1);
-    tetra.AddTriangle(0, 1, 2);
     tetra.AddTriangle(1, 2, 3);
+    tetra.AddTriangle(2, 3, 4);
     GTXWireframe wireframe = new GTXWireframe();
     wireframe.SetName("Body");
     wireframe.SetColorRGB(255, 128, 0);
     wireframe.AddObject(tetra);
-    tetra.AddTriangle(0, 2, 3);
+    tetra.AddTriangle(1, 3, 4);
     wireframe.AddObject(tetra);
     GTXWireframeSystem system = new GTXWireframeSystem();
     system.AddWireframe(wireframe);
@@ -31,8 +31,8 @@ public class WireframeTests {
     Assert.Equal(4, first.GetVerticesNumber());
     Assert.Equal(2, first.GetTrianglesNumber());
     Assert.Equal(3, wireframe.GetWireframeObject(1).GetTrianglesNumber());
-    Assert.Equal(new int[] { 1, 2, 3 }, new int[] { first.GetTrianglePt1(1), first.GetTrianglePt2(1), first.GetTrianglePt3(1) });
-    Assert.Equal(new double[] { 0, 0, 1 }, new double[] { first.GetVertexX(3), first.GetVertexY(3), first.GetVertexZ(3) });
+    Assert.Equal(new int[] { 2, 3, 4 }, new int[] { first.GetTrianglePt1(1), first.GetTrianglePt2(1), first.GetTrianglePt3(1) });
+    Assert.Equal(new double[] { 0, 0, 1 }, new double[] { first.GetVertexX(4), first.GetVertexY(4), first.GetVertexZ(4) });
   }
 
   [Fact]
@@ -59,8 +59,8 @@ public class WireframeTests {
     GTXWireframeObject triangle = new GTXWireframeObject();
     triangle.AddVertex(0, 0, 0);
     triangle.AddVertex(1, 1, 1);
-    Assert.Contains("2", Assert.Throws<GTXError>(() => triangle.AddTriangle(0, 1, 2)).Message);
-    Assert.Throws<GTXError>(() => triangle.AddTriangle(-1, 0, 1));
+    Assert.Contains("3", Assert.Throws<GTXError>(() => triangle.AddTriangle(1, 2, 3)).Message);
+    Assert.Throws<GTXError>(() => triangle.AddTriangle(0, 1, 2));
     Assert.Equal(0, triangle.GetTrianglesNumber());
   }
 }
