@@ -17,10 +17,20 @@ template <class T> static const T &gtxItem(const std::vector<T> &items, int rank
   return items[rank - first];
 }
 
+// What the copy constructor makes: a whole copy, but for a fault (its segments are not copied)
+// and a wireframe system (its wireframes are not copied), as the documented part warns.
+template <class T> static T *gtxCopyConstruct(const T &other) { return new T(other); }
+template <> GTXFault *gtxCopyConstruct(const GTXFault &other) {
+  GTXFault *fault = new GTXFault(other);
+  fault->segments.clear();
+  return fault;
+}
+template <> GTXWireframeSystem *gtxCopyConstruct(const GTXWireframeSystem &other) { return new GTXWireframeSystem(); }
+
 // Default constructor, copy constructor and destructor.
 #define GTX_OBJECT_EXPORTS(T)                                                                    \
   GTX_EXPORT T *new_##T##__SWIG_0() { return new T(); }                                          \
-  GTX_EXPORT T *new_##T##__SWIG_1(T *other) { return gtxGuard([&] { return new T(gtxGiven(other, #T)); }); } \
+  GTX_EXPORT T *new_##T##__SWIG_1(T *other) { return gtxGuard([&] { return gtxCopyConstruct(gtxGiven(other, #T)); }); } \
   GTX_EXPORT void delete_##T(T *object) { delete object; }
 
 #define GTX_GET(T, Name, R, expr) \

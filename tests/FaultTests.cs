@@ -38,7 +38,7 @@ public class FaultTests {
     GTXFault read = copy.GetFault(0);
     Assert.Equal("F1", read.GetName());
     Assert.True(read.GetPolygonalFlag());
-    Assert.Equal(2, system.GetFault(1).GetSegmentsNumber());
+    Assert.Equal(new object[] { "changed", 0 }, new object[] { system.GetFault(1).GetName(), system.GetFault(1).GetSegmentsNumber() });
     GTXFaultSegment segment = read.GetSegment(1);
     Assert.Equal(new double[] { 1, 2, 3, 10 },
                  new double[] { segment.GetX1(), segment.GetY2(), segment.GetZ3(), segment.GetV1() });

@@ -36,12 +36,12 @@ public class WireframeTests {
   }
 
   [Fact]
-  public void WireframesAreBuiltAndCopiedWhole() {
+  public void WireframesAreBuiltAndCopied() {
     GTXWireframeSystem system = Sample();
-    GTXWireframeSystem copy = new GTXWireframeSystem(system);
-    system.AddWireframe(new GTXWireframe());
+    GTXWireframeSystem copy = new GTXWireframeSystem();
+    copy.AddWireframe(new GTXWireframe(system.GetWireframe(0)));
     system.GetWireframe(0).SetName("not kept");
-    Assert.Equal(2, system.GetWireframesNumber());
+    Assert.Equal(0, new GTXWireframeSystem(system).GetWireframesNumber());
     AssertSample(copy);
   }
 
