@@ -78,7 +78,8 @@ template <class T> static void addNew(std::vector<std::unique_ptr<T>> &items, T 
   items.push_back(std::move(owned));
 }
 
-template <class T> static void removeNamed(std::vector<std::unique_ptr<T>> &items, const std::string &name) {
+// name is a copy: callers pass the removed item's own name.
+template <class T> static void removeNamed(std::vector<std::unique_ptr<T>> &items, std::string name) {
   for (size_t i = 0; i < items.size(); i++)
     if (items[i]->name == name) items.erase(items.begin() + i);
 }
@@ -398,6 +399,8 @@ GTXDataFile &gtxNewFile(GTXClient *c, const char *name, int type, int dimension)
 
 static void newPointsFile(GTXClient *c, const char *name, int dimension, int n, const double *const *coords) {
   if (n < 0) throw GTXFailure("negative sample count " + std::to_string(n));
+  for (int i = 0; i < dimension; i++)  // before the file exists, so that a failure leaves none
+    if (n > 0 && !coords[i]) throw GTXFailure("no coordinates given");
   GTXDataFile &file = gtxNewFile(c, name, FILE_TYPE_POINTS, dimension);
   gtxAddCoordinates(c, file, false);
   gtxAppendSamples(c, file, n, coords);
