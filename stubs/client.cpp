@@ -594,7 +594,8 @@ static std::vector<bool> selectionMask(GTXClient *c, GTXDataFile &file) {
   std::vector<bool> mask(file.sampleNumber, true);
   if (c->selection.empty()) return mask;
   GTXVariable *selection = gtxFind(file.variables, c->selection);
-  if (!selection) throw GTXFailure("selection '" + c->selection + "' does not exist");
+  if (!selection || !isSelection(*selection))
+    throw GTXFailure("selection '" + c->selection + "' no longer exists as a selection variable");
   for (int s = 0; s < file.sampleNumber; s++) {
     double value = selection->numbers[0][s];
     mask[s] = value != 0 && value != GTX_UNDEFINED;
@@ -876,10 +877,13 @@ static void addMacroIndices(GTXClient *c, GTXIntArray *indices, GTXStringArray *
   if (alpha && !variable.indices.empty() && variable.alphaIndices.empty())
     throw GTXFailure("variable '" + variable.name + "' has no alpha indices");
   GTXDataFile &file = c->File();
+  std::map<int, int> seen;
+  for (int index : variable.indices) seen[index]++;
+  for (int index : indices->values)
+    if (seen[index]++) throw GTXFailure("macro index " + std::to_string(index) + " already exists");
   if (variable.indices.empty()) variable.numbers.clear();
   for (int i = 0; i < indices->GetCount(); i++) {
     int index = indices->values[i];
-    if (variable.numbers.count(index)) throw GTXFailure("macro index " + std::to_string(index) + " already exists");
     variable.indices.push_back(index);
     variable.numbers[index].assign(file.sampleNumber, GTX_UNDEFINED);
     if (alpha) variable.alphaIndices.push_back(alpha->values[i]);
