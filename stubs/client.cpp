@@ -327,7 +327,7 @@ GTX_EXPORT void GTXClient_SetVariableUnit(GTXClient *c, const char *factor, cons
     c->Trace("SetVariableUnit");
     GTXVariable &variable = c->Variable();
     char *end = nullptr;
-    double value = strtod(text(factor).c_str(), &end);
+    double value = factor ? strtod(factor, &end) : 0;
     if (!factor || end == factor || *end || !(value > 0)) throw GTXFailure("bad unit factor '" + text(factor) + "'");
     variable.unitFactor = value;
     variable.unitSymbol = text(symbol);
