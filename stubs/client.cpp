@@ -25,36 +25,29 @@ GTXServer &GTXClient::Server() const {
   return *found->second;
 }
 
-GTXStudy &GTXClient::Study() const {
-  GTXServer &server = Server();
-  if (study.empty()) throw GTXFailure("no current study");
-  GTXStudy *found = gtxFind(server.studies, study);
-  if (!found) throw GTXFailure("study '" + study + "' does not exist");
+// The item of that name, which is the current choice of its level.
+template <class T> static T &current(const std::vector<std::unique_ptr<T>> &items, const std::string &name,
+                                     const std::string &level) {
+  if (name.empty()) throw GTXFailure("no current " + level);
+  T *found = gtxFind(items, name);
+  if (!found) throw GTXFailure(level + " '" + name + "' does not exist");
   return *found;
 }
 
-GTXDirectory &GTXClient::Directory() const {
-  GTXStudy &current = Study();
-  if (directory.empty()) throw GTXFailure("no current directory");
-  GTXDirectory *found = gtxFind(current.directories, directory);
-  if (!found) throw GTXFailure("directory '" + directory + "' does not exist");
-  return *found;
-}
+GTXStudy &GTXClient::Study() const { return current(Server().studies, study, "study"); }
+GTXDirectory &GTXClient::Directory() const { return current(Study().directories, directory, "directory"); }
+GTXDataFile &GTXClient::File() const { return current(Directory().files, file, "file"); }
+GTXVariable &GTXClient::Variable() const { return current(File().variables, variable, "variable"); }
 
-GTXDataFile &GTXClient::File() const {
-  GTXDirectory &current = Directory();
-  if (file.empty()) throw GTXFailure("no current file");
-  GTXDataFile *found = gtxFind(current.files, file);
-  if (!found) throw GTXFailure("file '" + file + "' does not exist");
-  return *found;
-}
-
-GTXVariable &GTXClient::Variable() const {
-  GTXDataFile &current = File();
-  if (variable.empty()) throw GTXFailure("no current variable");
-  GTXVariable *found = gtxFind(current.variables, variable);
-  if (!found) throw GTXFailure("variable '" + variable + "' does not exist");
-  return *found;
+// Clears the current choices of `level` (the client's study, directory, file or variable) and
+// below, and the selection.
+static void clearFrom(GTXClient *c, std::string GTXClient::*level) {
+  std::string GTXClient::*levels[] = {&GTXClient::study, &GTXClient::directory, &GTXClient::file,
+                                      &GTXClient::variable};
+  bool below = false;
+  for (auto each : levels)
+    if ((below = below || each == level)) (c->*each).clear();
+  c->selection.clear();
 }
 
 static std::string text(const char *value) { return value ? value : ""; }
@@ -137,11 +130,7 @@ GTX_EXPORT int GTXClient_IsConnected(GTXClient *c) { return c->port != 0 && serv
 GTX_EXPORT void GTXClient_Disconnect(GTXClient *c) {
   c->Trace("Disconnect");
   c->port = 0;
-  c->study.clear();
-  c->directory.clear();
-  c->file.clear();
-  c->variable.clear();
-  c->selection.clear();
+  clearFrom(c, &GTXClient::study);
 }
 
 GTX_EXPORT int GTXClient_GetServerVersion(GTXClient *c) {
@@ -159,10 +148,7 @@ GTX_EXPORT void GTXClient_SetStudy(GTXClient *c, const char *study) {
     c->Trace("SetStudy");
     if (!gtxFind(c->Server().studies, text(study))) throw GTXFailure("study '" + text(study) + "' does not exist");
     c->study = text(study);
-    c->directory.clear();
-    c->file.clear();
-    c->variable.clear();
-    c->selection.clear();
+    clearFrom(c, &GTXClient::directory);
   });
 }
 
@@ -180,11 +166,7 @@ GTX_EXPORT void GTXClient_DeleteStudy(GTXClient *c) {
   gtxGuard([&] {
     c->Trace("DeleteStudy");
     removeNamed(c->Server().studies, c->Study().name);
-    c->study.clear();
-    c->directory.clear();
-    c->file.clear();
-    c->variable.clear();
-    c->selection.clear();
+    clearFrom(c, &GTXClient::study);
   });
 }
 
@@ -202,9 +184,7 @@ GTX_EXPORT void GTXClient_SetDirectory(GTXClient *c, const char *directory) {
     if (!gtxFind(c->Study().directories, text(directory)))
       throw GTXFailure("directory '" + text(directory) + "' does not exist");
     c->directory = text(directory);
-    c->file.clear();
-    c->variable.clear();
-    c->selection.clear();
+    clearFrom(c, &GTXClient::file);
   });
 }
 
@@ -221,10 +201,7 @@ GTX_EXPORT void GTXClient_DeleteDirectory(GTXClient *c) {
   gtxGuard([&] {
     c->Trace("DeleteDirectory");
     removeNamed(c->Study().directories, c->Directory().name);
-    c->directory.clear();
-    c->file.clear();
-    c->variable.clear();
-    c->selection.clear();
+    clearFrom(c, &GTXClient::directory);
   });
 }
 
@@ -255,8 +232,7 @@ GTX_EXPORT void GTXClient_SetFile(GTXClient *c, const char *file) {
     c->Trace("SetFile");
     if (!gtxFind(c->Directory().files, text(file))) throw GTXFailure("file '" + text(file) + "' does not exist");
     c->file = text(file);
-    c->variable.clear();
-    c->selection.clear();
+    clearFrom(c, &GTXClient::variable);
   });
 }
 
@@ -264,9 +240,7 @@ GTX_EXPORT void GTXClient_DeleteFile(GTXClient *c) {
   gtxGuard([&] {
     c->Trace("DeleteFile");
     removeNamed(c->Directory().files, c->File().name);
-    c->file.clear();
-    c->variable.clear();
-    c->selection.clear();
+    clearFrom(c, &GTXClient::file);
   });
 }
 
