@@ -527,17 +527,8 @@ static double lineNumber(const GTXDataFile &file, int sample, bool relative) {
   return relative ? sample - file.lineFirst[line] + 1 : line + 1;
 }
 
-// Stored values of every sample, implicit ones computed.
-static std::vector<double> storedNumbers(GTXClient *c, const GTXDataFile &file, GTXVariable &variable) {
-  std::vector<double> values(file.sampleNumber, GTX_UNDEFINED);
-  for (int s = 0; s < file.sampleNumber; s++) {
-    if (!variable.implicit) break;
-    if (variable.name == "Sample Number") values[s] = s + 1;
-    else if (variable.name == "Line Number") values[s] = lineNumber(file, s, false);
-    else if (variable.name == "Relative Number") values[s] = lineNumber(file, s, true);
-    else if (file.type == FILE_TYPE_GRID) values[s] = gridCoordinate(file, s, variable.type - VAR_TYPE_XG);
-  }
-  if (variable.implicit) return values;
+// The stored values of a numeric variable, at the current macro index for a macro variable.
+static std::vector<double> &numbersOf(GTXClient *c, GTXVariable &variable) {
   if (variable.type == VAR_TYPE_CHAR) throw GTXFailure("variable '" + variable.name + "' is a char variable");
   if (variable.indices.empty()) return variable.numbers[0];
   if (!variable.numbers.count(c->macroIndex))
@@ -545,13 +536,22 @@ static std::vector<double> storedNumbers(GTXClient *c, const GTXDataFile &file, 
   return variable.numbers[c->macroIndex];
 }
 
+// Stored values of every sample, implicit ones computed.
+static std::vector<double> storedNumbers(GTXClient *c, const GTXDataFile &file, GTXVariable &variable) {
+  if (!variable.implicit) return numbersOf(c, variable);
+  std::vector<double> values(file.sampleNumber, GTX_UNDEFINED);
+  for (int s = 0; s < file.sampleNumber; s++) {
+    if (variable.name == "Sample Number") values[s] = s + 1;
+    else if (variable.name == "Line Number") values[s] = lineNumber(file, s, false);
+    else if (variable.name == "Relative Number") values[s] = lineNumber(file, s, true);
+    else if (file.type == FILE_TYPE_GRID) values[s] = gridCoordinate(file, s, variable.type - VAR_TYPE_XG);
+  }
+  return values;
+}
+
 static std::vector<double> *writableNumbers(GTXClient *c, GTXVariable &variable) {
   if (variable.implicit) throw GTXFailure("variable '" + variable.name + "' is implicit and can't be written");
-  if (variable.type == VAR_TYPE_CHAR) throw GTXFailure("variable '" + variable.name + "' is a char variable");
-  if (variable.indices.empty()) return &variable.numbers[0];
-  if (!variable.numbers.count(c->macroIndex))
-    throw GTXFailure("no macro index chosen for variable '" + variable.name + "'");
-  return &variable.numbers[c->macroIndex];
+  return &numbersOf(c, variable);
 }
 
 static std::vector<std::string> *charValues(GTXClient *c, GTXVariable &variable) {
