@@ -119,9 +119,9 @@ GTX_EXPORT void GTXClient_Connect(GTXClient *c, const char *host, unsigned short
     GTXClient fresh;
     fresh.debug = c->debug;
     fresh.serverPath = c->serverPath;
-    fresh.dataPath = text(path);
     fresh.port = port;
     *c = fresh;
+    servers[port]->dataPath = text(path);
   });
 }
 

@@ -199,13 +199,14 @@ struct GTXStudy {
 
 struct GTXServer {
   unsigned short port = 0;
+  std::string dataPath;  // as the last Connect gave it
   std::vector<std::unique_ptr<GTXStudy>> studies;
 };
 
 // The client keeps names, not pointers: another client of the same server may delete what it chose.
 struct GTXClient {
   bool debug = false;
-  std::string serverPath, dataPath;
+  std::string serverPath;
   unsigned short port = 0;  // 0: not connected
   std::string study, directory, file, variable, selection;
   int macroIndex = 0;

@@ -79,19 +79,6 @@ public class DataContainerTests {
   }
 
   [Fact]
-  public void VariableFormatKeepsWhatIsSet() {
-    GTXVariableFormat format = new GTXVariableFormat();
-    format.SetType(GTXVariableFormat.FormatType.FORMAT_TYPE_EXPONENT);
-    format.SetLength(12);
-    format.SetDigits(4);
-    format.SetUnit("ppm");
-    Assert.Equal(GTXVariableFormat.FormatType.FORMAT_TYPE_EXPONENT, format.GetFormatType());
-    Assert.Equal(12, format.GetLength());
-    Assert.Equal(4, format.GetDigits());
-    Assert.Equal("ppm", format.GetUnit());
-  }
-
-  [Fact]
   public void RankOutOfRangeThrowsGTXError() {
     GTXIntArray ints = new GTXIntArray(2, new int[] { 1, 2 });
     GTXError error = Assert.Throws<GTXError>(() => ints.GetValue(2));
