@@ -594,6 +594,14 @@ static std::vector<int> samplesOf(GTXClient *c, GTXDataFile &file, int first, in
   return samples;
 }
 
+// The data to write, which must hold one value for each of `samples` samples.
+template <class D> static D &dataFor(D *data, size_t samples) {
+  if (!data) throw GTXFailure("no data to write");
+  if (data->GetCount() != (int)samples)
+    throw GTXFailure(std::to_string(data->GetCount()) + " values given for " + std::to_string(samples) + " samples");
+  return *data;
+}
+
 static double unitScale(GTXClient *c, const GTXVariable &variable) {
   return c->unitMode == 1 && variable.lengthFlag ? variable.unitFactor : 1;
 }
@@ -619,14 +627,11 @@ void gtxWriteNumbers(GTXClient *c, int first, int last, bool compress, GTXDouble
   std::vector<double> &stored = *writableNumbers(c, variable);
   std::vector<bool> mask;
   std::vector<int> samples = samplesOf(c, file, first, last, compress, mask);
-  if (!data) throw GTXFailure("no data to write");
-  if (data->GetCount() != (int)samples.size())
-    throw GTXFailure(std::to_string(data->GetCount()) + " values given for " + std::to_string(samples.size()) +
-                     " samples");
+  GTXDoubleData &given = dataFor(data, samples.size());
   double scale = unitScale(c, variable);
   for (size_t k = 0; k < samples.size(); k++) {
-    double value = data->values[k];
-    if (mask[samples[k]]) stored[samples[k]] = value == data->undefined ? GTX_UNDEFINED : value * scale;
+    double value = given.values[k];
+    if (mask[samples[k]]) stored[samples[k]] = value == given.undefined ? GTX_UNDEFINED : value * scale;
   }
 }
 
@@ -645,12 +650,9 @@ void gtxWriteTexts(GTXClient *c, int first, int last, bool compress, GTXCharData
   std::vector<std::string> &stored = *charValues(c, c->Variable());
   std::vector<bool> mask;
   std::vector<int> samples = samplesOf(c, file, first, last, compress, mask);
-  if (!data) throw GTXFailure("no data to write");
-  if (data->GetCount() != (int)samples.size())
-    throw GTXFailure(std::to_string(data->GetCount()) + " values given for " + std::to_string(samples.size()) +
-                     " samples");
+  GTXCharData &given = dataFor(data, samples.size());
   for (size_t k = 0; k < samples.size(); k++)
-    if (mask[samples[k]]) stored[samples[k]] = data->values[k] == data->undefined ? "" : data->values[k];
+    if (mask[samples[k]]) stored[samples[k]] = given.values[k] == given.undefined ? "" : given.values[k];
 }
 
 GTX_EXPORT GTXDoubleData *GTXClient_ReadDoubleVariable(GTXClient *c, int compress) {
@@ -705,11 +707,8 @@ static GTXByteArray *readSelection(GTXClient *c, int first, int last) {
 static void writeSelection(GTXClient *c, int first, int last, GTXByteArray *bytes) {
   GTXVariable &variable = selectionVariable(c);
   checkRange(c->File(), first, last);
-  if (!bytes) throw GTXFailure("no data to write");
-  if (bytes->GetCount() != last - first + 1)
-    throw GTXFailure(std::to_string(bytes->GetCount()) + " values given for " + std::to_string(last - first + 1) +
-                     " samples");
-  for (int s = first - 1; s < last; s++) variable.numbers[0][s] = bytes->values[s - first + 1] ? 1 : 0;
+  GTXByteArray &given = dataFor(bytes, last - first + 1);
+  for (int s = first - 1; s < last; s++) variable.numbers[0][s] = given.values[s - first + 1] ? 1 : 0;
 }
 
 GTX_EXPORT GTXByteArray *GTXClient_ReadSelectionVariable(GTXClient *c) {
