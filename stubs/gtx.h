@@ -4,6 +4,7 @@
 #ifndef GTX_STANDIN_H
 #define GTX_STANDIN_H
 
+#include <deque>
 #include <map>
 #include <memory>
 #include <stdexcept>
@@ -121,7 +122,7 @@ struct GTXWireframe {
 };
 
 struct GTXWireframeSystem {
-  std::vector<GTXWireframe> wireframes;
+  std::deque<GTXWireframe> wireframes;  // a deque, so that a wireframe handed out stays in place
 };
 
 struct GTXVendorAttribute {

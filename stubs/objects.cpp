@@ -12,7 +12,8 @@ template <class T> static const T &gtxGiven(const T *object, const char *what) {
 }
 
 // The item of that rank; ranks start at first.
-template <class T> static const T &gtxItem(const std::vector<T> &items, int rank, const char *what, int first = 0) {
+template <class C>
+static const typename C::value_type &gtxItem(const C &items, int rank, const char *what, int first = 0) {
   gtxCheckRank(rank, items.size(), what, first);
   return items[rank - first];
 }
@@ -190,7 +191,10 @@ GTX_ADD(GTXWireframe, AddObject, GTXWireframeObject, objects)
 
 GTX_OBJECT_EXPORTS(GTXWireframeSystem)
 GTX_GET(GTXWireframeSystem, GetWireframesNumber, int, (int)o->wireframes.size())
-GTX_GET_ITEM(GTXWireframeSystem, GetWireframe, GTXWireframe, wireframes, "wireframe", 0)
+// The system's own wireframe of that rank, not a copy: it stays the system's.
+GTX_EXPORT GTXWireframe *GTXWireframeSystem_GetWireframe(GTXWireframeSystem *o, int rank) {
+  return gtxGuard([&] { return const_cast<GTXWireframe *>(&gtxItem(o->wireframes, rank, "wireframe")); });
+}
 GTX_ADD(GTXWireframeSystem, AddWireframe, GTXWireframe, wireframes)
 
 // ---- vendor data ----

@@ -1,3 +1,4 @@
+using System;
 using com.dornevo.gtxclient;
 using Xunit;
 
@@ -33,6 +34,7 @@ public class WireframeTests {
     Assert.Equal(3, wireframe.GetWireframeObject(1).GetTrianglesNumber());
     Assert.Equal(new int[] { 2, 3, 4 }, new int[] { first.GetTrianglePt1(1), first.GetTrianglePt2(1), first.GetTrianglePt3(1) });
     Assert.Equal(new double[] { 0, 0, 1 }, new double[] { first.GetVertexX(4), first.GetVertexY(4), first.GetVertexZ(4) });
+    GC.KeepAlive(system);
   }
 
   [Fact]
@@ -40,8 +42,12 @@ public class WireframeTests {
     GTXWireframeSystem system = Sample();
     GTXWireframeSystem copy = new GTXWireframeSystem();
     copy.AddWireframe(new GTXWireframe(system.GetWireframe(0)));
-    system.GetWireframe(0).SetName("not kept");
+    GTXWireframe held = system.GetWireframe(0);
+    held.SetName("Renamed");
+    held.Dispose();
+    Assert.Equal("Renamed", system.GetWireframe(0).GetName());
     Assert.Equal(0, new GTXWireframeSystem(system).GetWireframesNumber());
+    system.Dispose();
     AssertSample(copy);
   }
 

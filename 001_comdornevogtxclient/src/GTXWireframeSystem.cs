@@ -48,7 +48,7 @@ public class GTXWireframeSystem : IDisposable {
   }
 
   public GTXWireframe GetWireframe(int rank) {
-    GTXWireframe ret = new GTXWireframe(GTXClientWrapperPINVOKE.GTXWireframeSystem_GetWireframe(swigCPtr, rank), true);
+    GTXWireframe ret = new GTXWireframe(GTXClientWrapperPINVOKE.GTXWireframeSystem_GetWireframe(swigCPtr, rank), false);
     if (GTXClientWrapperPINVOKE.SWIGPendingException.Pending) throw GTXClientWrapperPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -139,8 +139,8 @@ SWIGTYPE_p_com__dornevo__gtxclient__GTXWireframe GTXWireframeSystem_GetWireframe
 
   public GTXWireframe GetWireframe(int rank) {
     // The rank is passed unchecked to the native side. Each call builds a new GTXWireframe
-    // wrapper, passing true as its ownership argument.
-    GTXWireframe ret = new GTXWireframe(GTXClientWrapperPINVOKE.GTXWireframeSystem_GetWireframe(swigCPtr, rank), true);
+    // wrapper, passing false as its ownership argument: the wireframe stays the system's.
+    GTXWireframe ret = new GTXWireframe(GTXClientWrapperPINVOKE.GTXWireframeSystem_GetWireframe(swigCPtr, rank), false);
     if (GTXClientWrapperPINVOKE.SWIGPendingException.Pending)
       throw GTXClientWrapperPINVOKE.SWIGPendingException.Retrieve();
     return ret;
