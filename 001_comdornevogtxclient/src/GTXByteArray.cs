@@ -67,17 +67,17 @@ public class GTXByteArray : IDisposable {
   }
 
   public byte[] GetValues() {
-    IntPtr ret = GTXClientWrapperPINVOKE.GTXByteArray_GetValues(swigCPtr);
+    IntPtr cPtr = GTXClientWrapperPINVOKE.GTXByteArray_GetValues(swigCPtr);
     if (GTXClientWrapperPINVOKE.SWIGPendingException.Pending) throw GTXClientWrapperPINVOKE.SWIGPendingException.Retrieve();
-    byte[] ret_;
+    byte[] ret;
     unsafe {
-      byte* src = (byte*) ret.ToPointer();
+      byte* src = (byte*) cPtr.ToPointer();
       int n = this.GetCount();
-      ret_ = new byte[n];
+      ret = new byte[n];
       for (int i = 0; i < n; i++)
-        ret_[i] = src[i];
+        ret[i] = src[i];
     }
-    return ret_;
+    return ret;
   }
 
 }

@@ -127,17 +127,17 @@ public class GTXByteArray : IDisposable {
   public byte[] GetValues() {
     unsafe
     {
-    IntPtr ptrTest = GTXClientWrapperPINVOKE.GTXByteArray_GetValues(swigCPtr);
+    IntPtr cPtr = GTXClientWrapperPINVOKE.GTXByteArray_GetValues(swigCPtr);
     // Checked before the pointer is dereferenced, so a native error is thrown instead of the
     // buffer being read.
     if (GTXClientWrapperPINVOKE.SWIGPendingException.Pending) throw GTXClientWrapperPINVOKE.SWIGPendingException.Retrieve();
-    byte* manPtr = (byte *) ptrTest;
+    byte* values = (byte *) cPtr;
     // The length comes from a separate native call made after the pointer is fetched; GetCount
     // throws on its own pending error.
     int count = GetCount();
     byte[] managedData = new byte[count];
     for (int i = 0; i < count; i++) {
-      managedData[i] = manPtr[i];
+      managedData[i] = values[i];
     }
     return managedData;
     }
