@@ -88,7 +88,7 @@ GTX_EXPORT char *GTXStringArray_GetValue(GTXStringArray *array, int rank) {
   return gtxGuard([&] { return gtxCopy(array->GetValue(rank)); });
 }
 GTX_EXPORT void GTXStringArray_SetValue(GTXStringArray *array, int rank, const char *value) {
-  gtxGuard([&] { array->SetValue(rank, value ? value : ""); });
+  gtxGuard([&] { array->SetValue(rank, gtxText(value)); });
 }
 GTX_EXPORT const char **GTXStringArray_GetValues(GTXStringArray *array) {
   array->pointers.clear();
@@ -103,7 +103,7 @@ GTX_EXPORT GTXCharData *new_GTXCharData__SWIG_1(GTXCharData *other) {
 GTX_EXPORT void delete_GTXCharData(GTXCharData *data) { delete data; }
 GTX_EXPORT char *GTXCharData_GetUndefinedValue(GTXCharData *data) { return gtxCopy(data->undefined); }
 GTX_EXPORT void GTXCharData_SetUndefinedValue(GTXCharData *data, const char *value) {
-  data->undefined = value ? value : "";
+  data->undefined = gtxText(value);
 }
 GTX_EXPORT GTXStringArray *GTXCharData_SWIGUpcast(GTXCharData *data) { return data; }
 
@@ -116,6 +116,6 @@ GTX_EXPORT int GTXVariableFormat_GetLength(GTXVariableFormat *format) { return f
 GTX_EXPORT void GTXVariableFormat_SetDigits(GTXVariableFormat *format, int digits) { format->digits = digits; }
 GTX_EXPORT int GTXVariableFormat_GetDigits(GTXVariableFormat *format) { return format->digits; }
 GTX_EXPORT void GTXVariableFormat_SetUnit(GTXVariableFormat *format, const char *unit) {
-  format->unit = unit ? unit : "";
+  format->unit = gtxText(unit);
 }
 GTX_EXPORT char *GTXVariableFormat_GetUnit(GTXVariableFormat *format) { return gtxCopy(format->unit); }

@@ -50,8 +50,6 @@ static void clearFrom(GTXClient *c, std::string GTXClient::*level) {
   c->selection.clear();
 }
 
-static std::string text(const char *value) { return value ? value : ""; }
-
 static GTXStringArray *nameList(const std::vector<std::string> &names) {
   GTXStringArray *list = new GTXStringArray();
   list->values = names;
@@ -78,8 +76,8 @@ template <class T> static void removeNamed(std::vector<std::unique_ptr<T>> &item
 }
 
 static void setComment(std::string &comment, int append, const char *value) {
-  if (append && !comment.empty()) comment += "\n" + text(value);
-  else comment = text(value);
+  if (append && !comment.empty()) comment += "\n" + gtxText(value);
+  else comment = gtxText(value);
 }
 
 // ---- server and connection ----
@@ -95,10 +93,10 @@ GTX_EXPORT char *GTXClient_LocateGTXserver(GTXClient *c) {
   if (!c->serverPath.empty()) return gtxCopy(c->serverPath);
   Dl_info info;
   dladdr((void *)&GTXClient_LocateGTXserver, &info);
-  return gtxCopy(text(info.dli_fname));
+  return gtxCopy(gtxText(info.dli_fname));
 }
 
-GTX_EXPORT void GTXClient_SetGTXserverPath(GTXClient *c, const char *path) { c->serverPath = text(path); }
+GTX_EXPORT void GTXClient_SetGTXserverPath(GTXClient *c, const char *path) { c->serverPath = gtxText(path); }
 
 GTX_EXPORT unsigned short GTXClient_RunGTXserver(GTXClient *c, unsigned short port) {
   return gtxGuard([&] {
@@ -115,13 +113,14 @@ GTX_EXPORT void GTXClient_Connect(GTXClient *c, const char *host, unsigned short
   gtxGuard([&] {
     c->Trace("Connect");
     if (!servers.count(port))
-      throw GTXFailure("cannot connect to " + text(host) + ":" + std::to_string(port) + ": no GTX server runs there");
+      throw GTXFailure("cannot connect to " + gtxText(host) + ":" + std::to_string(port) +
+                       ": no GTX server runs there");
     GTXClient fresh;
     fresh.debug = c->debug;
     fresh.serverPath = c->serverPath;
     fresh.port = port;
     *c = fresh;
-    servers[port]->dataPath = text(path);
+    servers[port]->dataPath = gtxText(path);
   });
 }
 
@@ -146,8 +145,9 @@ GTX_EXPORT GTXStringArray *GTXClient_GetStudyList(GTXClient *c) {
 GTX_EXPORT void GTXClient_SetStudy(GTXClient *c, const char *study) {
   gtxGuard([&] {
     c->Trace("SetStudy");
-    if (!gtxFind(c->Server().studies, text(study))) throw GTXFailure("study '" + text(study) + "' does not exist");
-    c->study = text(study);
+    if (!gtxFind(c->Server().studies, gtxText(study)))
+      throw GTXFailure("study '" + gtxText(study) + "' does not exist");
+    c->study = gtxText(study);
     clearFrom(c, &GTXClient::directory);
   });
 }
@@ -156,8 +156,8 @@ GTX_EXPORT void GTXClient_NewStudy(GTXClient *c, const char *study, const char *
   gtxGuard([&] {
     c->Trace("NewStudy");
     GTXStudy *created = new GTXStudy();
-    created->name = text(study);
-    created->path = text(path);
+    created->name = gtxText(study);
+    created->path = gtxText(path);
     addNew(c->Server().studies, created);
   });
 }
@@ -175,15 +175,18 @@ GTX_EXPORT GTXStringArray *GTXClient_GetDirectoryList(GTXClient *c) {
 }
 
 GTX_EXPORT int GTXClient_DirectoryExists(GTXClient *c, const char *directory) {
-  return gtxGuard([&] { c->Trace("DirectoryExists"); return gtxFind(c->Study().directories, text(directory)) != nullptr; });
+  return gtxGuard([&] {
+    c->Trace("DirectoryExists");
+    return gtxFind(c->Study().directories, gtxText(directory)) != nullptr;
+  });
 }
 
 GTX_EXPORT void GTXClient_SetDirectory(GTXClient *c, const char *directory) {
   gtxGuard([&] {
     c->Trace("SetDirectory");
-    if (!gtxFind(c->Study().directories, text(directory)))
-      throw GTXFailure("directory '" + text(directory) + "' does not exist");
-    c->directory = text(directory);
+    if (!gtxFind(c->Study().directories, gtxText(directory)))
+      throw GTXFailure("directory '" + gtxText(directory) + "' does not exist");
+    c->directory = gtxText(directory);
     clearFrom(c, &GTXClient::file);
   });
 }
@@ -192,7 +195,7 @@ GTX_EXPORT void GTXClient_NewDirectory(GTXClient *c, const char *directory) {
   gtxGuard([&] {
     c->Trace("NewDirectory");
     GTXDirectory *created = new GTXDirectory();
-    created->name = text(directory);
+    created->name = gtxText(directory);
     addNew(c->Study().directories, created);
   });
 }
@@ -224,14 +227,14 @@ GTX_EXPORT GTXStringArray *GTXClient_GetFileList__SWIG_1(GTXClient *c, int type,
 }
 
 GTX_EXPORT int GTXClient_FileExists(GTXClient *c, const char *file) {
-  return gtxGuard([&] { c->Trace("FileExists"); return gtxFind(c->Directory().files, text(file)) != nullptr; });
+  return gtxGuard([&] { c->Trace("FileExists"); return gtxFind(c->Directory().files, gtxText(file)) != nullptr; });
 }
 
 GTX_EXPORT void GTXClient_SetFile(GTXClient *c, const char *file) {
   gtxGuard([&] {
     c->Trace("SetFile");
-    if (!gtxFind(c->Directory().files, text(file))) throw GTXFailure("file '" + text(file) + "' does not exist");
-    c->file = text(file);
+    if (!gtxFind(c->Directory().files, gtxText(file))) throw GTXFailure("file '" + gtxText(file) + "' does not exist");
+    c->file = gtxText(file);
     clearFrom(c, &GTXClient::variable);
   });
 }
@@ -265,7 +268,7 @@ static double unitFactor(const std::string &symbol) {
 }
 
 GTX_EXPORT double GTXClient_UnitFactorFromSymbol(GTXClient *c, const char *symbol) {
-  return gtxGuard([&] { c->Trace("UnitFactorFromSymbol"); return unitFactor(text(symbol)); });
+  return gtxGuard([&] { c->Trace("UnitFactorFromSymbol"); return unitFactor(gtxText(symbol)); });
 }
 
 GTX_EXPORT char *GTXClient_UnitSymbolFromFactor(GTXClient *c, double factor) {
@@ -286,14 +289,14 @@ GTX_EXPORT void GTXClient_SetUnitMode(GTXClient *c, int mode) {
 GTX_EXPORT void GTXClient_SetCreationUnits(GTXClient *c, const char *x, const char *y, const char *z) {
   gtxGuard([&] {
     c->Trace("SetCreationUnits");
-    std::string units[3] = {text(x), text(y), text(z)};
+    std::string units[3] = {gtxText(x), gtxText(y), gtxText(z)};
     for (auto &unit : units) unitFactor(unit.empty() ? "m" : unit);
     for (int i = 0; i < 3; i++) c->creationUnits[i] = units[i];
   });
 }
 
 GTX_EXPORT void GTXClient_SetUnit(GTXClient *c, const char *unit) {
-  gtxGuard([&] { c->Trace("SetUnit"); c->Variable().unit = text(unit); });
+  gtxGuard([&] { c->Trace("SetUnit"); c->Variable().unit = gtxText(unit); });
 }
 
 GTX_EXPORT void GTXClient_SetVariableUnit(GTXClient *c, const char *factor, const char *symbol) {
@@ -302,9 +305,9 @@ GTX_EXPORT void GTXClient_SetVariableUnit(GTXClient *c, const char *factor, cons
     GTXVariable &variable = c->Variable();
     char *end = nullptr;
     double value = factor ? strtod(factor, &end) : 0;
-    if (!factor || end == factor || *end || !(value > 0)) throw GTXFailure("bad unit factor '" + text(factor) + "'");
+    if (!factor || end == factor || *end || !(value > 0)) throw GTXFailure("bad unit factor '" + gtxText(factor) + "'");
     variable.unitFactor = value;
-    variable.unitSymbol = text(symbol);
+    variable.unitSymbol = gtxText(symbol);
     variable.lengthFlag = true;
   });
 }
@@ -363,7 +366,7 @@ void gtxAppendSamples(GTXClient *c, GTXDataFile &file, int n, const double *cons
 
 GTXDataFile &gtxNewFile(GTXClient *c, const char *name, int type, int dimension) {
   GTXDataFile *file = new GTXDataFile();
-  file->name = text(name);
+  file->name = gtxText(name);
   file->type = type;
   file->dimension = dimension;
   addNew(c->Directory().files, file);
@@ -731,12 +734,12 @@ GTX_EXPORT void GTXClient_SetSelection(GTXClient *c, const char *name) {
   gtxGuard([&] {
     c->Trace("SetSelection");
     GTXDataFile &file = c->File();
-    if (!text(name).empty()) {
-      GTXVariable *variable = gtxFind(file.variables, text(name));
-      if (!variable) throw GTXFailure("variable '" + text(name) + "' does not exist");
-      if (!isSelection(*variable)) throw GTXFailure("variable '" + text(name) + "' is not a selection");
+    if (!gtxText(name).empty()) {
+      GTXVariable *variable = gtxFind(file.variables, gtxText(name));
+      if (!variable) throw GTXFailure("variable '" + gtxText(name) + "' does not exist");
+      if (!isSelection(*variable)) throw GTXFailure("variable '" + gtxText(name) + "' is not a selection");
     }
-    c->selection = text(name);
+    c->selection = gtxText(name);
   });
 }
 
@@ -767,14 +770,14 @@ GTX_EXPORT GTXStringArray *GTXClient_GetVariableList__SWIG_1(GTXClient *c, int t
 }
 
 GTX_EXPORT int GTXClient_VariableExists(GTXClient *c, const char *name) {
-  return gtxGuard([&] { c->Trace("VariableExists"); return gtxFind(c->File().variables, text(name)) != nullptr; });
+  return gtxGuard([&] { c->Trace("VariableExists"); return gtxFind(c->File().variables, gtxText(name)) != nullptr; });
 }
 
 GTX_EXPORT void GTXClient_SetVariable(GTXClient *c, const char *name) {
   gtxGuard([&] {
     c->Trace("SetVariable");
-    if (!gtxFind(c->File().variables, text(name))) throw GTXFailure("variable '" + text(name) + "' does not exist");
-    c->variable = text(name);
+    if (!gtxFind(c->File().variables, gtxText(name))) throw GTXFailure("variable '" + gtxText(name) + "' does not exist");
+    c->variable = gtxText(name);
     c->macroIndex = INT_MIN;
   });
 }
@@ -795,7 +798,7 @@ GTX_EXPORT void GTXClient_NewDoubleVariable(GTXClient *c, const char *name, int 
   gtxGuard([&] {
     c->Trace("NewDoubleVariable");
     if (bitLength <= 0) throw GTXFailure("bit length must be positive, got " + std::to_string(bitLength));
-    GTXVariable &variable = gtxAddVariable(c->File(), text(name), VAR_TYPE_FLOAT, false);
+    GTXVariable &variable = gtxAddVariable(c->File(), gtxText(name), VAR_TYPE_FLOAT, false);
     variable.bitLength = bitLength;
     if (format) variable.format = *format;
     variable.unit = variable.format.unit;
@@ -805,7 +808,7 @@ GTX_EXPORT void GTXClient_NewDoubleVariable(GTXClient *c, const char *name, int 
 GTX_EXPORT void GTXClient_NewCharVariable(GTXClient *c, const char *name, int maxLength) {
   gtxGuard([&] {
     c->Trace("NewCharVariable");
-    GTXVariable &variable = gtxAddVariable(c->File(), text(name), VAR_TYPE_CHAR, false);
+    GTXVariable &variable = gtxAddVariable(c->File(), gtxText(name), VAR_TYPE_CHAR, false);
     variable.bitLength = 0;
     variable.alphaLength = maxLength;
   });
@@ -904,8 +907,8 @@ GTX_EXPORT void GTXClient_SetAlphaIndice(GTXClient *c, const char *name) {
     c->Trace("SetAlphaIndice");
     GTXVariable &variable = c->Variable();
     for (size_t i = 0; i < variable.alphaIndices.size(); i++)
-      if (variable.alphaIndices[i] == text(name)) { c->macroIndex = variable.indices[i]; return; }
-    throw GTXFailure("variable '" + variable.name + "' has no alpha index '" + text(name) + "'");
+      if (variable.alphaIndices[i] == gtxText(name)) { c->macroIndex = variable.indices[i]; return; }
+    throw GTXFailure("variable '" + variable.name + "' has no alpha index '" + gtxText(name) + "'");
   });
 }
 

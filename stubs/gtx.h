@@ -28,6 +28,8 @@ struct GTXFailure : std::runtime_error {
 
 void gtxRaise(const std::string &message);
 char *gtxCopy(const std::string &text);
+// The given C string, or "" for null.
+inline std::string gtxText(const char *text) { return text ? text : ""; }
 void gtxCheckRank(int rank, size_t count, const char *what, int first = 0);
 
 // Runs f; a GTXFailure goes to the callback and the call returns zero or null.

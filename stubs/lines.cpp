@@ -2,8 +2,6 @@
 // lines), their line values, line names and links. See gtx.h.
 #include "gtx.h"
 
-static std::string text(const char *value) { return value ? value : ""; }
-
 GTX_EXPORT void GTXClient_NewLinesFile(GTXClient *c, const char *name, int dimension) {
   gtxGuard([&] {
     c->Trace("NewLinesFile");
@@ -198,10 +196,10 @@ GTX_EXPORT void GTXClient_LinesFileCreateLink(GTXClient *c, const char *points) 
   gtxGuard([&] {
     c->Trace("LinesFileCreateLink");
     GTXDataFile &file = linesFile(c);
-    GTXDataFile *linked = gtxFind(c->Directory().files, text(points));
-    if (!linked) throw GTXFailure("file '" + text(points) + "' does not exist");
+    GTXDataFile *linked = gtxFind(c->Directory().files, gtxText(points));
+    if (!linked) throw GTXFailure("file '" + gtxText(points) + "' does not exist");
     if (linked->type != FILE_TYPE_POINTS || linked->polygonFile || linked->wireframeFile)
-      throw GTXFailure("file '" + text(points) + "' is not a points file");
+      throw GTXFailure("file '" + gtxText(points) + "' is not a points file");
     file.linkedFile = linked->name;
   });
 }

@@ -3,8 +3,6 @@
 // variable, a fault system on a file, whole polygons and wireframes files). See gtx.h.
 #include "gtx.h"
 
-static std::string gtxText(const char *text) { return text ? text : ""; }
-
 // The object pointed to, which must be given.
 template <class T> static const T &gtxGiven(const T *object, const char *what) {
   if (!object) throw GTXFailure(std::string(what) + ": no object given");
