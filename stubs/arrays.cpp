@@ -42,7 +42,7 @@ template <class A, class T> static A *gtxNewArray(int count, const T *values) {
     return gtxGuard([&] { return gtxNewArray<A>(count, values); });                             \
   }                                                                                              \
   GTX_EXPORT A *new_##A##__SWIG_2(A *other) {                                                   \
-    return gtxGuard([&] { if (!other) throw GTXFailure(#A ": null copy source"); return new A(*other); }); \
+    return gtxGuard([&] { return new A(gtxGiven(other, #A)); });                                 \
   }                                                                                              \
   GTX_EXPORT void delete_##A(A *array) { delete array; }                                        \
   GTX_EXPORT int A##_GetCount(A *array) { return array->GetCount(); }                           \
@@ -68,7 +68,7 @@ GTX_EXPORT GTXDoubleData *new_GTXDoubleData__SWIG_1(int count, const double *val
   return gtxGuard([&] { return gtxNewArray<GTXDoubleData>(count, values); });
 }
 GTX_EXPORT GTXDoubleData *new_GTXDoubleData__SWIG_2(GTXDoubleData *other) {
-  return gtxGuard([&] { if (!other) throw GTXFailure("GTXDoubleData: null copy source"); return new GTXDoubleData(*other); });
+  return gtxGuard([&] { return new GTXDoubleData(gtxGiven(other, "GTXDoubleData")); });
 }
 GTX_EXPORT void delete_GTXDoubleData(GTXDoubleData *data) { delete data; }
 GTX_EXPORT double GTXDoubleData_GetUndefinedValue(GTXDoubleData *data) { return data->undefined; }
@@ -77,7 +77,7 @@ GTX_EXPORT GTXDoubleArray *GTXDoubleData_SWIGUpcast(GTXDoubleData *data) { retur
 
 GTX_EXPORT GTXStringArray *new_GTXStringArray__SWIG_0() { return new GTXStringArray(); }
 GTX_EXPORT GTXStringArray *new_GTXStringArray__SWIG_1(GTXStringArray *other) {
-  return gtxGuard([&] { if (!other) throw GTXFailure("GTXStringArray: null copy source"); return new GTXStringArray(*other); });
+  return gtxGuard([&] { return new GTXStringArray(gtxGiven(other, "GTXStringArray")); });
 }
 GTX_EXPORT void delete_GTXStringArray(GTXStringArray *array) { delete array; }
 GTX_EXPORT int GTXStringArray_GetCount(GTXStringArray *array) { return array->GetCount(); }
@@ -98,7 +98,7 @@ GTX_EXPORT const char **GTXStringArray_GetValues(GTXStringArray *array) {
 
 GTX_EXPORT GTXCharData *new_GTXCharData__SWIG_0() { return new GTXCharData(); }
 GTX_EXPORT GTXCharData *new_GTXCharData__SWIG_1(GTXCharData *other) {
-  return gtxGuard([&] { if (!other) throw GTXFailure("GTXCharData: null copy source"); return new GTXCharData(*other); });
+  return gtxGuard([&] { return new GTXCharData(gtxGiven(other, "GTXCharData")); });
 }
 GTX_EXPORT void delete_GTXCharData(GTXCharData *data) { delete data; }
 GTX_EXPORT char *GTXCharData_GetUndefinedValue(GTXCharData *data) { return gtxCopy(data->undefined); }

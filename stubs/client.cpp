@@ -916,7 +916,7 @@ GTX_EXPORT void GTXClient_SetAlphaIndice(GTXClient *c, const char *name) {
 
 GTX_EXPORT GTXVariableInfo *new_GTXVariableInfo__SWIG_0() { return new GTXVariableInfo(); }
 GTX_EXPORT GTXVariableInfo *new_GTXVariableInfo__SWIG_1(GTXVariableInfo *other) {
-  return gtxGuard([&] { if (!other) throw GTXFailure("GTXVariableInfo: null copy source"); return new GTXVariableInfo(*other); });
+  return gtxGuard([&] { return new GTXVariableInfo(gtxGiven(other, "GTXVariableInfo")); });
 }
 GTX_EXPORT void delete_GTXVariableInfo(GTXVariableInfo *info) { delete info; }
 GTX_EXPORT int GTXVariableInfo_GetVariableType(GTXVariableInfo *info) { return info->type; }
@@ -974,7 +974,7 @@ GTX_EXPORT GTXFileInfo *GTXClient_GetFileInfo(GTXClient *c) {
 
 GTX_EXPORT GTXFileInfo *new_GTXFileInfo__SWIG_0() { return new GTXFileInfo(); }
 GTX_EXPORT GTXFileInfo *new_GTXFileInfo__SWIG_1(GTXFileInfo *other) {
-  return gtxGuard([&] { if (!other) throw GTXFailure("GTXFileInfo: null copy source"); return new GTXFileInfo(*other); });
+  return gtxGuard([&] { return new GTXFileInfo(gtxGiven(other, "GTXFileInfo")); });
 }
 GTX_EXPORT void delete_GTXFileInfo(GTXFileInfo *info) { delete info; }
 GTX_EXPORT int GTXFileInfo_GetFileType(GTXFileInfo *info) { return info->type; }

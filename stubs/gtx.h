@@ -32,6 +32,12 @@ char *gtxCopy(const std::string &text);
 inline std::string gtxText(const char *text) { return text ? text : ""; }
 void gtxCheckRank(int rank, size_t count, const char *what, int first = 0);
 
+// The object pointed to, which must be given.
+template <class T> const T &gtxGiven(const T *object, const char *what) {
+  if (!object) throw GTXFailure(std::string(what) + ": no object given");
+  return *object;
+}
+
 // Runs f; a GTXFailure goes to the callback and the call returns zero or null.
 template <class F> auto gtxGuard(F f) -> decltype(f()) {
   try {

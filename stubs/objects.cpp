@@ -3,12 +3,6 @@
 // variable, a fault system on a file, whole polygons and wireframes files). See gtx.h.
 #include "gtx.h"
 
-// The object pointed to, which must be given.
-template <class T> static const T &gtxGiven(const T *object, const char *what) {
-  if (!object) throw GTXFailure(std::string(what) + ": no object given");
-  return *object;
-}
-
 // The item of that rank; ranks start at first.
 template <class C>
 static const typename C::value_type &gtxItem(const C &items, int rank, const char *what, int first = 0) {
