@@ -339,26 +339,29 @@ void gtxFitValues(GTXDataFile &file) {
 
 // Adds the coordinate variables X, Y (and Z) in the creation units, as length variables.
 void gtxAddCoordinates(GTXClient *c, GTXDataFile &file, bool implicit) {
-  const char *names[3] = {"X", "Y", "Z"};
   for (int i = 0; i < file.dimension; i++) {
-    GTXVariable &variable = gtxAddVariable(file, names[i], VAR_TYPE_XG + i, implicit);
+    GTXVariable &variable = gtxAddVariable(file, GTX_COORDINATES[i], VAR_TYPE_XG + i, implicit);
     variable.unitSymbol = c->creationUnits[i].empty() ? "m" : c->creationUnits[i];
     variable.unitFactor = unitFactor(variable.unitSymbol);
     variable.lengthFlag = true;
   }
 }
 
+// n samples, whose coords must hold an X, Y (and Z) array each.
+static void checkSamples(int dimension, int n, const double *const *coords) {
+  if (n < 0) throw GTXFailure("negative sample count " + std::to_string(n));
+  for (int i = 0; i < dimension; i++)
+    if (n > 0 && !coords[i]) throw GTXFailure(std::string("no ") + GTX_COORDINATES[i] + " coordinates given");
+}
+
 // Appends n samples; coords holds X, Y (and Z) arrays in the units of the file's coordinates.
 void gtxAppendSamples(GTXClient *c, GTXDataFile &file, int n, const double *const *coords) {
-  if (n < 0) throw GTXFailure("negative sample count " + std::to_string(n));
-  const char *names[3] = {"X", "Y", "Z"};
-  for (int i = 0; i < file.dimension; i++)
-    if (n > 0 && !coords[i]) throw GTXFailure(std::string("no ") + names[i] + " coordinates given");
+  checkSamples(file.dimension, n, coords);
   int first = file.sampleNumber;
   file.sampleNumber += n;
   gtxFitValues(file);
   for (int i = 0; i < file.dimension; i++) {
-    GTXVariable *variable = gtxFind(file.variables, std::string(names[i]));
+    GTXVariable *variable = gtxFind(file.variables, std::string(GTX_COORDINATES[i]));
     if (variable)
       for (int s = 0; s < n; s++) variable->numbers[0][first + s] = coords[i][s] * variable->unitFactor;
   }
@@ -375,9 +378,7 @@ GTXDataFile &gtxNewFile(GTXClient *c, const char *name, int type, int dimension)
 }
 
 static void newPointsFile(GTXClient *c, const char *name, int dimension, int n, const double *const *coords) {
-  if (n < 0) throw GTXFailure("negative sample count " + std::to_string(n));
-  for (int i = 0; i < dimension; i++)  // before the file exists, so that a failure leaves none
-    if (n > 0 && !coords[i]) throw GTXFailure("no coordinates given");
+  checkSamples(dimension, n, coords);  // before the file exists, so that a failure leaves none
   GTXDataFile &file = gtxNewFile(c, name, FILE_TYPE_POINTS, dimension);
   gtxAddCoordinates(c, file, false);
   gtxAppendSamples(c, file, n, coords);

@@ -15,6 +15,8 @@
 
 // The server's undefined marker for numeric values.
 const double GTX_UNDEFINED = 1.0e30;
+// The names of the coordinate variables, by axis.
+const char *const GTX_COORDINATES[3] = {"X", "Y", "Z"};
 
 enum { FILE_TYPE_ANY = -1, FILE_TYPE_POINTS, FILE_TYPE_GRAVITY_LINES, FILE_TYPE_CORE_LINES,
        FILE_TYPE_GRID, FILE_TYPE_INVALID };

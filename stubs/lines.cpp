@@ -47,13 +47,12 @@ static void addCoreLine(GTXClient *c, int dimension, int n, const double *begin,
   GTXDataFile &file = lineTarget(c, FILE_TYPE_CORE_LINES, dimension, n);
   for (int i = 0; i < dimension; i++)
     if (!ends[i]) throw GTXFailure("no core end coordinates given");
-  const char *axes[3] = {"X", "Y", "Z"};
   if (file.lineFirst.empty() && file.type != FILE_TYPE_CORE_LINES) {
     file.type = FILE_TYPE_CORE_LINES;
     for (const char *end : {" Core Begin", " Core End"})
       for (int i = 0; i < dimension; i++) {
-        GTXVariable &coordinate = *gtxFind(file.variables, std::string(axes[i]));
-        GTXVariable &variable = gtxAddVariable(file, axes[i] + std::string(end), VAR_TYPE_FLOAT, false);
+        GTXVariable &coordinate = *gtxFind(file.variables, std::string(GTX_COORDINATES[i]));
+        GTXVariable &variable = gtxAddVariable(file, GTX_COORDINATES[i] + std::string(end), VAR_TYPE_FLOAT, false);
         variable.unitSymbol = coordinate.unitSymbol;
         variable.unitFactor = coordinate.unitFactor;
         variable.lengthFlag = true;
@@ -72,9 +71,10 @@ static void addCoreLine(GTXClient *c, int dimension, int n, const double *begin,
   file.lineFirst.push_back(first);
   gtxAppendSamples(c, file, n, middle);
   for (int i = 0; i < dimension; i++) {
-    GTXVariable &coordinate = *gtxFind(file.variables, std::string(axes[i]));
-    std::vector<double> &beginValues = gtxFind(file.variables, axes[i] + std::string(" Core Begin"))->numbers[0];
-    std::vector<double> &endValues = gtxFind(file.variables, axes[i] + std::string(" Core End"))->numbers[0];
+    GTXVariable &coordinate = *gtxFind(file.variables, std::string(GTX_COORDINATES[i]));
+    std::string axis = GTX_COORDINATES[i];
+    std::vector<double> &beginValues = gtxFind(file.variables, axis + " Core Begin")->numbers[0];
+    std::vector<double> &endValues = gtxFind(file.variables, axis + " Core End")->numbers[0];
     for (int k = 0; k < n; k++) {
       beginValues[first + k] = begins[i][k] * coordinate.unitFactor;
       endValues[first + k] = ends[i][k] * coordinate.unitFactor;
