@@ -1,5 +1,6 @@
 using com.dornevo.gtxclient;
 using Xunit;
+using static TestValues;
 
 public class LinesFileTests {
   // A connected client whose current file is a new, empty lines file "L".
@@ -8,18 +9,6 @@ public class LinesFileTests {
     client.NewLinesFile("L", dimension);
     client.SetFile("L");
     return client;
-  }
-
-  static double[] Column(GTXClient client, string variable) {
-    client.SetVariable(variable);
-    return client.ReadDoubleVariable(false).GetValues();
-  }
-
-  static GTXCharData Texts(params string[] values) {
-    GTXCharData data = new GTXCharData();
-    data.Resize(values.Length);
-    for (int i = 0; i < values.Length; i++) data.SetValue(i, values[i]);
-    return data;
   }
 
   // A 2D gravity lines file with line 1 of 2 samples and line 2 of 3 samples.
@@ -44,17 +33,17 @@ public class LinesFileTests {
                                 info.GetZCoordinateVariableName() });
     string[] begins = { info.GetXCoreBeginVariableName(), info.GetYCoreBeginVariableName(), info.GetZCoreBeginVariableName() };
     string[] ends = { info.GetXCoreEndVariableName(), info.GetYCoreEndVariableName(), info.GetZCoreEndVariableName() };
-    Assert.Equal(new double[] { 1, 1, 2 }, Column(client, info.GetLineNumberVariableName()));
-    Assert.Equal(new double[] { 1, 2, 1 }, Column(client, info.GetRelativeNumberVariableName()));
-    Assert.Equal(new double[] { 1, 3, 11 }, Column(client, "X"));
-    Assert.Equal(new double[] { 0, 1, 12 }, Column(client, "Y"));
-    Assert.Equal(new double[] { 95, 85, 45 }, Column(client, "Z"));
-    Assert.Equal(new double[] { 0, 2, 10 }, Column(client, begins[0]));
-    Assert.Equal(new double[] { 0, 0, 10 }, Column(client, begins[1]));
-    Assert.Equal(new double[] { 100, 90, 50 }, Column(client, begins[2]));
-    Assert.Equal(new double[] { 2, 4, 12 }, Column(client, ends[0]));
-    Assert.Equal(new double[] { 0, 2, 14 }, Column(client, ends[1]));
-    Assert.Equal(new double[] { 90, 80, 40 }, Column(client, ends[2]));
+    Assert.Equal(new double[] { 1, 1, 2 }, Read(client, info.GetLineNumberVariableName()));
+    Assert.Equal(new double[] { 1, 2, 1 }, Read(client, info.GetRelativeNumberVariableName()));
+    Assert.Equal(new double[] { 1, 3, 11 }, Read(client, "X"));
+    Assert.Equal(new double[] { 0, 1, 12 }, Read(client, "Y"));
+    Assert.Equal(new double[] { 95, 85, 45 }, Read(client, "Z"));
+    Assert.Equal(new double[] { 0, 2, 10 }, Read(client, begins[0]));
+    Assert.Equal(new double[] { 0, 0, 10 }, Read(client, begins[1]));
+    Assert.Equal(new double[] { 100, 90, 50 }, Read(client, begins[2]));
+    Assert.Equal(new double[] { 2, 4, 12 }, Read(client, ends[0]));
+    Assert.Equal(new double[] { 0, 2, 14 }, Read(client, ends[1]));
+    Assert.Equal(new double[] { 90, 80, 40 }, Read(client, ends[2]));
 
     client = InLinesFile(2);
     client.LinesFileAddCoreLine2D(1, 0, 0, new double[] { 4 }, new double[] { 2 });
@@ -62,12 +51,12 @@ public class LinesFileTests {
     info = client.GetFileInfo();
     Assert.Equal(new int[] { 2, 3, 2 }, new int[] { info.GetDimension(), info.GetSampleNumber(), info.GetItemNumber() });
     Assert.Equal("", info.GetZCoreBeginVariableName() + info.GetZCoreEndVariableName() + info.GetZCoordinateVariableName());
-    Assert.Equal(new double[] { 2, 6, 8 }, Column(client, "X"));
-    Assert.Equal(new double[] { 1, 4, 3 }, Column(client, "Y"));
-    Assert.Equal(new double[] { 0, 5, 7 }, Column(client, info.GetXCoreBeginVariableName()));
-    Assert.Equal(new double[] { 0, 3, 5 }, Column(client, info.GetYCoreBeginVariableName()));
-    Assert.Equal(new double[] { 2, 5, 1 }, Column(client, info.GetYCoreEndVariableName()));
-    Assert.Equal(new double[] { 1, 2, 2 }, Column(client, "Line Number"));
+    Assert.Equal(new double[] { 2, 6, 8 }, Read(client, "X"));
+    Assert.Equal(new double[] { 1, 4, 3 }, Read(client, "Y"));
+    Assert.Equal(new double[] { 0, 5, 7 }, Read(client, info.GetXCoreBeginVariableName()));
+    Assert.Equal(new double[] { 0, 3, 5 }, Read(client, info.GetYCoreBeginVariableName()));
+    Assert.Equal(new double[] { 2, 5, 1 }, Read(client, info.GetYCoreEndVariableName()));
+    Assert.Equal(new double[] { 1, 2, 2 }, Read(client, "Line Number"));
   }
 
   [Fact]
@@ -79,18 +68,18 @@ public class LinesFileTests {
     Assert.Equal(GTXFileInfo.FileType.FILE_TYPE_GRAVITY_LINES, info.GetFileType());
     Assert.Equal(new int[] { 3, 3, 2 }, new int[] { info.GetDimension(), info.GetSampleNumber(), info.GetItemNumber() });
     Assert.Equal("", info.GetXCoreBeginVariableName() + info.GetZCoreEndVariableName());
-    Assert.Equal(new double[] { 1, 4, 7 }, Column(client, info.GetXCoordinateVariableName()));
-    Assert.Equal(new double[] { 2, 5, 8 }, Column(client, info.GetYCoordinateVariableName()));
-    Assert.Equal(new double[] { 3, 6, 9 }, Column(client, info.GetZCoordinateVariableName()));
-    Assert.Equal(new double[] { 1, 1, 2 }, Column(client, info.GetLineNumberVariableName()));
-    Assert.Equal(new double[] { 1, 2, 1 }, Column(client, info.GetRelativeNumberVariableName()));
+    Assert.Equal(new double[] { 1, 4, 7 }, Read(client, info.GetXCoordinateVariableName()));
+    Assert.Equal(new double[] { 2, 5, 8 }, Read(client, info.GetYCoordinateVariableName()));
+    Assert.Equal(new double[] { 3, 6, 9 }, Read(client, info.GetZCoordinateVariableName()));
+    Assert.Equal(new double[] { 1, 1, 2 }, Read(client, info.GetLineNumberVariableName()));
+    Assert.Equal(new double[] { 1, 2, 1 }, Read(client, info.GetRelativeNumberVariableName()));
 
     client = WithTwoGravityLines();
     info = client.GetFileInfo();
     Assert.Equal(GTXFileInfo.FileType.FILE_TYPE_GRAVITY_LINES, info.GetFileType());
     Assert.Equal(new int[] { 2, 5, 2 }, new int[] { info.GetDimension(), info.GetSampleNumber(), info.GetItemNumber() });
-    Assert.Equal(new double[] { 0, 1, 5, 6, 7 }, Column(client, "Y"));
-    Assert.Equal(new double[] { 1, 2, 1, 2, 3 }, Column(client, "Relative Number"));
+    Assert.Equal(new double[] { 0, 1, 5, 6, 7 }, Read(client, "Y"));
+    Assert.Equal(new double[] { 1, 2, 1, 2, 3 }, Read(client, "Relative Number"));
   }
 
   [Fact]
@@ -108,7 +97,7 @@ public class LinesFileTests {
 
     client.NewCharVariable("Rock", 10);
     client.SetVariable("Rock");
-    client.WriteLineCharVariable(2, Texts("clay", "sand", "silt"));
+    client.WriteLineCharVariable(2, Chars("clay", "sand", "silt"));
     Assert.Equal(new string[] { "", "", "clay", "sand", "silt" }, client.ReadCharVariable(false).GetValues());
     Assert.Equal(new string[] { "clay", "sand", "silt" }, client.ReadLineCharVariable(2).GetValues());
     Assert.Equal(new string[] { "", "" }, client.ReadLineCharVariable(1).GetValues());
@@ -165,7 +154,7 @@ public class LinesFileTests {
     Assert.Throws<GTXError>(() => client.WriteLineDoubleVariable(3, new GTXDoubleData(3, new double[] { 1, 2, 3 })));
     client.SetVariable("Rock");
     Assert.Throws<GTXError>(() => client.ReadLineCharVariable(3));
-    Assert.Throws<GTXError>(() => client.WriteLineCharVariable(0, Texts("a", "b")));
+    Assert.Throws<GTXError>(() => client.WriteLineCharVariable(0, Chars("a", "b")));
     Assert.Equal(new string[] { "", "", "", "", "" }, client.ReadCharVariable(false).GetValues());
   }
 
@@ -180,8 +169,8 @@ public class LinesFileTests {
     Assert.Equal(new double[] { undefined, undefined, undefined, undefined, undefined }, client.ReadDoubleVariable(false).GetValues());
     client.NewCharVariable("Rock", 10);
     client.SetVariable("Rock");
-    Assert.Throws<GTXError>(() => client.WriteLineCharVariable(1, Texts("a")));
-    Assert.Throws<GTXError>(() => client.WriteLineCharVariable(2, Texts("a", "b", "c", "d")));
+    Assert.Throws<GTXError>(() => client.WriteLineCharVariable(1, Chars("a")));
+    Assert.Throws<GTXError>(() => client.WriteLineCharVariable(2, Chars("a", "b", "c", "d")));
     Assert.Equal(new string[] { "", "", "", "", "" }, client.ReadCharVariable(false).GetValues());
   }
 

@@ -1,15 +1,11 @@
 using System.IO;
 using com.dornevo.gtxclient;
 using Xunit;
+using static TestValues;
 using FT = com.dornevo.gtxclient.GTXFileInfo.FileType;
 
 public class ServerAndFileTests {
   static readonly double[] One = { 0 };
-
-  static double[] Read(GTXClient client, string variable) {
-    client.SetVariable(variable);
-    return client.ReadDoubleVariable(false).GetValues();
-  }
 
   static void Near(double[] expected, double[] actual) {
     Assert.Equal(expected.Length, actual.Length);

@@ -1,5 +1,6 @@
 using com.dornevo.gtxclient;
 using Xunit;
+using static TestValues;
 
 using VT = com.dornevo.gtxclient.GTXVariableInfo.VariableType;
 
@@ -21,13 +22,6 @@ public class VariableTests {
 
   static GTXDoubleData Doubles(params double[] values) {
     return new GTXDoubleData(values.Length, values);
-  }
-
-  static GTXCharData Chars(params string[] values) {
-    GTXCharData data = new GTXCharData();
-    data.Resize(values.Length);
-    for (int i = 0; i < values.Length; i++) data.SetValue(i, values[i]);
-    return data;
   }
 
   static GTXByteArray Bytes(params byte[] values) {
